@@ -11,7 +11,7 @@ gcc -shared -fPIC -O2 -o "$tmp/uart.so" "$here/uart.c" -ldl
 rm -f /dev/ttyUSB0 /dev/ttyUSB1
 socat pty,raw,echo=0,link=/dev/ttyUSB0 pty,raw,echo=0,link=/dev/ttyUSB1 &
 pair=$!
-trap 'kill $pair 2>/dev/null; wait $pair 2>/dev/null; rm -rf "$tmp"' EXIT
+trap 'kill $pair 2>/dev/null; wait $pair 2>/dev/null || true; rm -rf "$tmp"' EXIT
 until [ -e /dev/ttyUSB0 ] && [ -e /dev/ttyUSB1 ]; do kill -0 $pair; sleep 0.1; done
 
 LD_PRELOAD="$tmp/uart.so${LD_PRELOAD:+:$LD_PRELOAD}" "$@"
