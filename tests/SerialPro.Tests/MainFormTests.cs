@@ -41,14 +41,14 @@ namespace SerialPro.Tests
             if (err != null) ExceptionDispatchInfo.Capture(err).Throw();
         }
 
-        private static T C<T>(Form f, string name) where T : Control
+        private static T Find<T>(Form f, string name) where T : Control
         {
             return (T)f.Controls.Find(name, true)[0];
         }
 
-        private static string Status(Form f) { return C<Label>(f, "lblStatus").Text; }
-        private static void Click(Form f, string name) { C<Button>(f, name).PerformClick(); }
-        private static void Check(Form f, string name, bool on) { C<CheckBox>(f, name).Checked = on; }
+        private static string Status(Form f) { return Find<Label>(f, "lblStatus").Text; }
+        private static void Click(Form f, string name) { Find<Button>(f, name).PerformClick(); }
+        private static void Check(Form f, string name, bool on) { Find<CheckBox>(f, name).Checked = on; }
 
         private static SerialPort Port(MainForm f)
         {
@@ -66,7 +66,7 @@ namespace SerialPro.Tests
 
         private static void Open(MainForm f)
         {
-            C<ComboBox>(f, "cmbPort").SelectedItem = PortA;
+            Find<ComboBox>(f, "cmbPort").SelectedItem = PortA;
             Click(f, "btnOpenClose");
             Assert.True(Port(f).IsOpen, Status(f));
         }
@@ -90,7 +90,7 @@ namespace SerialPro.Tests
 
         private static string Send(MainForm f, SerialPort peer, string text, int n)
         {
-            C<RichTextBox>(f, "rtbSend").Text = text;
+            Find<RichTextBox>(f, "rtbSend").Text = text;
             Click(f, "btnSend");
             return Encoding.UTF8.GetString(Read(peer, n));
         }
@@ -111,7 +111,7 @@ namespace SerialPro.Tests
 
         private static string Receive(MainForm f, SerialPort peer, byte[] data)
         {
-            var rtb = C<RichTextBox>(f, "rtbReceive");
+            var rtb = Find<RichTextBox>(f, "rtbReceive");
             int before = rtb.TextLength;
             peer.Write(data, 0, data.Length);
             Pump(() => Port(f).BytesToRead >= data.Length);
@@ -148,12 +148,12 @@ namespace SerialPro.Tests
         {
             Ui(f =>
             {
-                Assert.Equal("9600", C<ComboBox>(f, "cmbBaud").Text);
-                Assert.Equal("8", C<ComboBox>(f, "cmbDataBits").Text);
-                Assert.Equal("1", C<ComboBox>(f, "cmbStopBits").Text);
-                Assert.Equal("None", C<ComboBox>(f, "cmbParity").Text);
-                Assert.Equal("None", C<ComboBox>(f, "cmbHandshake").Text);
-                var ports = C<ComboBox>(f, "cmbPort").Items.Cast<string>().ToArray();
+                Assert.Equal("9600", Find<ComboBox>(f, "cmbBaud").Text);
+                Assert.Equal("8", Find<ComboBox>(f, "cmbDataBits").Text);
+                Assert.Equal("1", Find<ComboBox>(f, "cmbStopBits").Text);
+                Assert.Equal("None", Find<ComboBox>(f, "cmbParity").Text);
+                Assert.Equal("None", Find<ComboBox>(f, "cmbHandshake").Text);
+                var ports = Find<ComboBox>(f, "cmbPort").Items.Cast<string>().ToArray();
                 Assert.Contains(PortA, ports);
                 Assert.Contains(PortB, ports);
                 Assert.Equal($"  {SerialPort.GetPortNames().Length} port(s) detected", Status(f));
@@ -166,7 +166,7 @@ namespace SerialPro.Tests
             const string extra = "/dev/ttyUSB9";
             Ui(f =>
             {
-                var cmb = C<ComboBox>(f, "cmbPort");
+                var cmb = Find<ComboBox>(f, "cmbPort");
                 cmb.SelectedItem = PortA;
                 int n = cmb.Items.Count;
                 File.WriteAllText(extra, "");
@@ -195,24 +195,24 @@ namespace SerialPro.Tests
         {
             Ui(f =>
             {
-                C<ComboBox>(f, "cmbBaud").SelectedItem = "14400";
-                C<ComboBox>(f, "cmbDataBits").SelectedItem = "7";
-                C<ComboBox>(f, "cmbParity").SelectedItem = "Mark";
-                C<ComboBox>(f, "cmbStopBits").SelectedItem = "2";
-                C<ComboBox>(f, "cmbHandshake").SelectedItem = "RequestToSend";
+                Find<ComboBox>(f, "cmbBaud").SelectedItem = "14400";
+                Find<ComboBox>(f, "cmbDataBits").SelectedItem = "7";
+                Find<ComboBox>(f, "cmbParity").SelectedItem = "Mark";
+                Find<ComboBox>(f, "cmbStopBits").SelectedItem = "2";
+                Find<ComboBox>(f, "cmbHandshake").SelectedItem = "RequestToSend";
                 Open(f);
                 Assert.Equal("  Connected — /dev/ttyUSB0  14400 bps  7M2", Status(f));
                 Assert.Equal(Handshake.RequestToSend, Port(f).Handshake);
-                Assert.Equal("CLOSE", C<Button>(f, "btnOpenClose").Text);
-                Assert.Equal("Connected", C<Label>(f, "lblLedText").Text);
-                Assert.False(C<ComboBox>(f, "cmbBaud").Enabled);
-                Assert.False(C<Button>(f, "btnRefresh").Enabled);
+                Assert.Equal("CLOSE", Find<Button>(f, "btnOpenClose").Text);
+                Assert.Equal("Connected", Find<Label>(f, "lblLedText").Text);
+                Assert.False(Find<ComboBox>(f, "cmbBaud").Enabled);
+                Assert.False(Find<Button>(f, "btnRefresh").Enabled);
 
                 Click(f, "btnOpenClose");
                 Assert.False(Port(f).IsOpen);
                 Assert.Equal("  Disconnected — COM port closed", Status(f));
-                Assert.Equal("OPEN", C<Button>(f, "btnOpenClose").Text);
-                Assert.True(C<ComboBox>(f, "cmbPort").Enabled);
+                Assert.Equal("OPEN", Find<Button>(f, "btnOpenClose").Text);
+                Assert.True(Find<ComboBox>(f, "cmbPort").Enabled);
             });
         }
 
@@ -221,7 +221,7 @@ namespace SerialPro.Tests
         {
             Ui(f =>
             {
-                C<ComboBox>(f, "cmbPort").SelectedIndex = -1;
+                Find<ComboBox>(f, "cmbPort").SelectedIndex = -1;
                 Assert.Equal("Info", Answer(() => Click(f, "btnOpenClose")));
                 Assert.False(Port(f).IsOpen);
             });
@@ -249,9 +249,9 @@ namespace SerialPro.Tests
                     Wait(200);
                     Assert.Equal(0, peer.BytesToRead);
                 }
-                Assert.Equal("TX: 9 bytes     RX: 0 bytes", C<Label>(f, "lblStats").Text);
-                Assert.Contains("TX-->  ", C<RichTextBox>(f, "rtbReceive").Text);
-                Assert.Contains("hello", C<RichTextBox>(f, "rtbReceive").Text);
+                Assert.Equal("TX: 9 bytes     RX: 0 bytes", Find<Label>(f, "lblStats").Text);
+                Assert.Contains("TX-->  ", Find<RichTextBox>(f, "rtbReceive").Text);
+                Assert.Contains("hello", Find<RichTextBox>(f, "rtbReceive").Text);
             });
         }
 
@@ -264,14 +264,14 @@ namespace SerialPro.Tests
                 Check(f, "chkAutoCRC", true);
                 using (var peer = Peer())
                 {
-                    C<RichTextBox>(f, "rtbSend").Text = "01 03 00 00 00 01";
+                    Find<RichTextBox>(f, "rtbSend").Text = "01 03 00 00 00 01";
                     Click(f, "btnSend");
                     Assert.Equal(new byte[] { 0x01, 0x03, 0x00, 0x00, 0x00, 0x01, 0x84, 0x0A }, Read(peer, 8));
 
                     foreach (var bad in new[] { "0G", "01 0" })
                     {
-                        C<Label>(f, "lblStatus").Text = "";
-                        C<RichTextBox>(f, "rtbSend").Text = bad;
+                        Find<Label>(f, "lblStatus").Text = "";
+                        Find<RichTextBox>(f, "rtbSend").Text = bad;
                         Click(f, "btnSend");
                         Assert.StartsWith("  HEX format error", Status(f));
                     }
@@ -289,7 +289,7 @@ namespace SerialPro.Tests
                 Open(f);
                 using (var peer = Peer())
                 {
-                    var rtb = C<RichTextBox>(f, "rtbSend");
+                    var rtb = Find<RichTextBox>(f, "rtbSend");
                     rtb.Text = "AA 55";
                     typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(rtb, new object[] { new KeyEventArgs(Keys.Control | Keys.Return) });
@@ -304,12 +304,12 @@ namespace SerialPro.Tests
             Ui(f =>
             {
                 Check(f, "chkTimedSend", true);
-                Assert.False(C<CheckBox>(f, "chkTimedSend").Checked);
+                Assert.False(Find<CheckBox>(f, "chkTimedSend").Checked);
                 Assert.Equal("  Open COM port first", Status(f));
 
                 Open(f);
-                C<NumericUpDown>(f, "nudInterval").Value = 50;
-                C<RichTextBox>(f, "rtbSend").Text = "7E";
+                Find<NumericUpDown>(f, "nudInterval").Value = 50;
+                Find<RichTextBox>(f, "rtbSend").Text = "7E";
                 using (var peer = Peer())
                 {
                     Check(f, "chkTimedSend", true);
@@ -323,7 +323,7 @@ namespace SerialPro.Tests
                     Check(f, "chkTimedSend", true);
                     Read(peer, 2);
                     Click(f, "btnOpenClose");
-                    Assert.False(C<CheckBox>(f, "chkTimedSend").Checked);
+                    Assert.False(Find<CheckBox>(f, "chkTimedSend").Checked);
                     Wait(150);
                     peer.DiscardInBuffer();
                     Wait(200);
@@ -351,12 +351,12 @@ namespace SerialPro.Tests
                     Check(f, "chkTimestamp", false);
                     Assert.Equal("RX-->  héllo", Receive(f, peer, Encoding.UTF8.GetBytes("héllo")));
                 }
-                Assert.Equal("RX: 24 bytes", C<Label>(f, "lblRxStat").Text);
-                Assert.Equal("TX: 0 bytes     RX: 24 bytes", C<Label>(f, "lblStats").Text);
+                Assert.Equal("RX: 24 bytes", Find<Label>(f, "lblRxStat").Text);
+                Assert.Equal("TX: 0 bytes     RX: 24 bytes", Find<Label>(f, "lblStats").Text);
 
                 Click(f, "btnClearRx");
-                Assert.Equal("", C<RichTextBox>(f, "rtbReceive").Text);
-                Assert.Equal("RX: 0 bytes", C<Label>(f, "lblRxStat").Text);
+                Assert.Equal("", Find<RichTextBox>(f, "rtbReceive").Text);
+                Assert.Equal("RX: 0 bytes", Find<Label>(f, "lblRxStat").Text);
             });
         }
 
@@ -368,7 +368,7 @@ namespace SerialPro.Tests
                 Open(f);
                 Raise(f, "OnErrorReceived", typeof(SerialErrorReceivedEventArgs), SerialError.Frame);
                 Assert.Equal("  COM error: Frame", Status(f));
-                Assert.Equal(System.Drawing.Color.FromArgb(205, 42, 42), C<Label>(f, "lblStatus").ForeColor);
+                Assert.Equal(System.Drawing.Color.FromArgb(205, 42, 42), Find<Label>(f, "lblStatus").ForeColor);
             });
         }
 
@@ -406,7 +406,7 @@ namespace SerialPro.Tests
                 Open(f);
                 using (var peer = Peer()) Send(f, peer, "grüße", 9);
                 Answer(() => Click(f, "btnSaveRx"), path);
-                Assert.Equal(C<RichTextBox>(f, "rtbReceive").Text, File.ReadAllText(path, Encoding.UTF8));
+                Assert.Equal(Find<RichTextBox>(f, "rtbReceive").Text, File.ReadAllText(path, Encoding.UTF8));
                 Assert.Contains("grüße", File.ReadAllText(path, Encoding.UTF8));
                 Assert.Equal("  Saved: " + path, Status(f));
             });
