@@ -169,6 +169,7 @@ namespace SerialPro.Tests
                 var cmb = Find<ComboBox>(f, "cmbPort");
                 cmb.SelectedItem = PortA;
                 int n = cmb.Items.Count;
+                Assert.False(File.Exists(extra));
                 File.WriteAllText(extra, "");
                 try
                 {
