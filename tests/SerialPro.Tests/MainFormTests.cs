@@ -313,22 +313,25 @@ namespace SerialPro.Tests
                 Find<RichTextBox>(f, "rtbSend").Text = "7E";
                 using (var peer = Peer())
                 {
+                    // 丢掉在途字节后，不再有新的发送
+                    void AssertStopped(SerialPort p)
+                    {
+                        Wait(150);
+                        p.DiscardInBuffer();
+                        Wait(200);
+                        Assert.Equal(0, p.BytesToRead);
+                    }
+
                     Check(f, "chkTimedSend", true);
                     Assert.Equal(new byte[] { 0x7E, 0x7E, 0x7E }, Read(peer, 3));
                     Check(f, "chkTimedSend", false);
-                    Wait(150);
-                    peer.DiscardInBuffer();
-                    Wait(200);
-                    Assert.Equal(0, peer.BytesToRead);
+                    AssertStopped(peer);
 
                     Check(f, "chkTimedSend", true);
                     Read(peer, 2);
                     Click(f, "btnOpenClose");
                     Assert.False(Find<CheckBox>(f, "chkTimedSend").Checked);
-                    Wait(150);
-                    peer.DiscardInBuffer();
-                    Wait(200);
-                    Assert.Equal(0, peer.BytesToRead);
+                    AssertStopped(peer);
                 }
             });
         }
