@@ -34,6 +34,7 @@ namespace SerialPro
 
         // 统计 & 定时发送
         private int _txBytes, _rxBytes;
+        private readonly System.Text.Decoder _rxDecoder = System.Text.Encoding.UTF8.GetDecoder();
         private Timer _timerSend = new Timer();
 
         private System.ComponentModel.IContainer components;
@@ -355,20 +356,14 @@ namespace SerialPro
                 if (n <= 0) return;
                 byte[] buf = new byte[n];
                 _port.Read(buf, 0, n);
-                _rxBytes += n;
 
-                bool hexMode = false;
-                bool showTime = false;
-                Invoke(new Action(() =>
-                {
-                    hexMode  = chkHexDisplay.Checked;
-                    showTime = chkTimestamp.Checked;
-                }));
-
-                string text = FormatReceived(buf, hexMode, showTime);
+                // 只用 BeginInvoke：关闭串口会等本事件返回，同步 Invoke 会死锁
                 BeginInvoke(new Action(() =>
                 {
-                    AppendReceive(text, hexMode);
+                    bool hexMode  = chkHexDisplay.Checked;
+                    bool showTime = chkTimestamp.Checked;
+                    _rxBytes += n;   // 与清除计数同在界面线程
+                    AppendReceive(FormatReceived(buf, hexMode, showTime), hexMode);
                     UpdateStats();
                 }));
             }
@@ -437,7 +432,9 @@ namespace SerialPro
             }
             else
             {
-                return prefix + System.Text.Encoding.UTF8.GetString(data);
+                // 跨块的多字节字符由解码器接上
+                char[] chars = new char[_rxDecoder.GetCharCount(data, 0, data.Length)];
+                return prefix + new string(chars, 0, _rxDecoder.GetChars(data, 0, data.Length, chars, 0));
             }
         }
 

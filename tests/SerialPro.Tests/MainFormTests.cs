@@ -96,14 +96,19 @@ namespace SerialPro.Tests
         }
 
         // 代替 .NET Framework 运行时：在工作线程上触发串口事件（Mono 从不触发）
-        private static void Raise(MainForm f, string method, Type argsType, object kind)
+        private static Task Fire(MainForm f, string method, Type argsType, object kind)
         {
             var args = Activator.CreateInstance(argsType, BindingFlags.NonPublic | BindingFlags.Instance,
                 null, new[] { kind }, null);
             var port = Port(f);
-            var task = Task.Run(() => typeof(SerialPort)
+            return Task.Run(() => typeof(SerialPort)
                 .GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { argsType }, null)
                 .Invoke(port, new[] { args }));
+        }
+
+        private static void Raise(MainForm f, string method, Type argsType, object kind)
+        {
+            var task = Fire(f, method, argsType, kind);
             Pump(() => task.IsCompleted);
             task.Wait();
             Wait(100);
@@ -424,6 +429,14 @@ namespace SerialPro.Tests
             {
                 Open(f);
                 Check(f, "chkTimedSend", true);
+                using (var peer = Peer())
+                {
+                    peer.Write(new byte[] { 1, 2, 3 }, 0, 3);
+                    Pump(() => Port(f).BytesToRead >= 3);
+                    // .NET Framework 的 Close 在界面线程上等待正在运行的接收事件返回
+                    Assert.True(Fire(f, "OnDataReceived", typeof(SerialDataReceivedEventArgs), SerialData.Chars).Wait(2000),
+                        "receive handler blocks on the UI thread");
+                }
                 f.Close();
                 Assert.False(Port(f).IsOpen);
             });
